@@ -8,7 +8,8 @@ namespace Creator {
     // A caller of the library: prints the modules' identifications and the enums' numbers.
     public static class Program {
         public static void Main() {
-            Console.WriteLine("Creator module: " + new CreatorIdentification().Identification);
+            Console.WriteLine("Creator module: " + new CreatorIdentification().Identification
+                + ", version " + typeof(CreatorIdentification).Assembly.GetName().Version);
             Console.WriteLine("Own module: " + new ExampleIdentification().Identification);
             Type[] enums = { typeof(CreationResult), typeof(OpenPageMode), typeof(PDFTargetFolderType),
                 typeof(SheetsLayout), typeof(SaveAsType) };

@@ -2,7 +2,7 @@ using Welvitor.PdfCommon.Net.Api.Creator;
 using Xunit;
 
 namespace Welvitor.PdfCommon.Net.Tests {
-    // Job 1: the Creator module identifies itself through ModuleIdentification.
+    // The Creator module identifies itself through ModuleIdentification.
     public class CreatorIdentificationTests {
         [Fact]
         public void CreatorIdentifiesAsCreator() {

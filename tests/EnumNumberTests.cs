@@ -4,7 +4,7 @@ using Welvitor.PdfCommon.Net.Enums.Creator.Preprocessing;
 using Xunit;
 
 namespace Welvitor.PdfCommon.Net.Tests {
-    // Job 3: the enums' numbers are stored and exchanged, so a reorder or an inserted member fails.
+    // The enums' numbers are stored and exchanged, so a reorder or an inserted member fails.
     public class EnumNumberTests {
         [Theory]
         [InlineData(CreationResult.Success, CreationResult.NothingToPrint, 8)]
